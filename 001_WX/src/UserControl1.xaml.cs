@@ -143,18 +143,18 @@ namespace WX
         /// <param name="currentValue">первое значение номера в листе данных</param>
         public void CreateDatas(UInt32 currentValue)
         {
-            UInt32 tmpIndex = currentValue;
+            UInt32 index = currentValue;
             if (measurments == null)
                 measurments = new ObservableCollection<Wave>();
 
             // Points are added from currentValue up to 1023, so a start of 1024 or more adds
             // nothing, and calling again without clearing appends duplicates.
-            for (; tmpIndex < 1024; tmpIndex++)
+            for (; index < 1024; index++)
             {
                 // X and Y here are assignments to this instance's own properties, so after the
                 // loop this Wave's X is 1023 and Y is 8191; only the new Wave gets stored in the
                 // list.
-                measurments.Add(new Wave(X = tmpIndex, Y = Convert.ToUInt32(8191)));
+                measurments.Add(new Wave(X = index, Y = Convert.ToUInt32(8191)));
             }
 
         }
@@ -162,19 +162,19 @@ namespace WX
         /// <summary>
         /// Замена массива данных новыми показаниями
         /// </summary>
-        /// <param name="tmpArray">Массив с показаниями</param>
-        public void ResetDatas(int[] tmpArray)
+        /// <param name="samples">Массив с показаниями</param>
+        public void ResetDatas(int[] samples)
         {
             // Clear then Add on the same collection keeps the chart's ItemsSource reference valid;
             // assigning a new collection to measurments would not reach the chart, since that
             // setter raises no change event.
             measurments.Clear();
             {
-                for (UInt32 i = 0; i < tmpArray.Count(); i++)
+                for (UInt32 i = 0; i < samples.Count(); i++)
                 {
                     // Convert.ToUInt32 throws OverflowException on a negative sample; entries
                     // added before it stay in the list, so a failing call leaves a partial chart.
-                    measurments.Add(new Wave(X = i, Y = Convert.ToUInt32(tmpArray[i])));
+                    measurments.Add(new Wave(X = i, Y = Convert.ToUInt32(samples[i])));
                 }
             }
         }
