@@ -154,7 +154,7 @@ namespace WX
                 // X and Y here are assignments to this instance's own properties, so after the
                 // loop this Wave's X is 1023 and Y is 8191; only the new Wave gets stored in the
                 // list.
-                measurments.Add(new Wave(X = index, Y = Convert.ToUInt32(8191)));
+                measurments.Add(new Wave(X = index, Y = 8191));
             }
 
         }
