@@ -19,10 +19,10 @@ namespace sample
             InitializeComponent();
             
             string unitpath = AppDomain.CurrentDomain.BaseDirectory + "Data\\Units\\WX.dll";
-            Assembly DLL = Assembly.LoadFile(unitpath);
+            Assembly unitAssembly = Assembly.LoadFile(unitpath);
             // Lookup ignores case and throws if the type is absent.
-            Type MyType = DLL.GetType("WX.UserControl1", true, true); 
-            unitDll = Activator.CreateInstance(MyType);
+            Type unitType = unitAssembly.GetType("WX.UserControl1", true, true); 
+            unitDll = Activator.CreateInstance(unitType);
             // Bound at run time, so a missing parameterless MainWindow method on the plug-in
             // throws RuntimeBinderException here.
             unitDll.MainWindow();
